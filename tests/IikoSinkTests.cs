@@ -32,15 +32,18 @@ public class IikoSinkTests
     [InlineData(LogEventLevel.Debug, "WARN")]
     [InlineData(LogEventLevel.Verbose, "WARN")]
     [InlineData(LogEventLevel.Error, "ERROR")]
+    [InlineData(LogEventLevel.Fatal, "ERROR")]
     public void SendsEachLevelToItsHostLevel(LogEventLevel level, string word)
     {
         Assert.Equal(word + " Total 1.5", Emit(level, null, CultureInfo.InvariantCulture));
     }
 
-    [Fact]
-    public void HandsTheExceptionOnWithAnError()
+    [Theory]
+    [InlineData(LogEventLevel.Error)]
+    [InlineData(LogEventLevel.Fatal)]
+    public void HandsTheExceptionOnWithAnError(LogEventLevel level)
     {
-        var line = Emit(LogEventLevel.Error, new TimeoutException("printer gone"), CultureInfo.InvariantCulture);
+        var line = Emit(level, new TimeoutException("printer gone"), CultureInfo.InvariantCulture);
         Assert.Equal("ERROR Total 1.5 System.TimeoutException: printer gone", line);
     }
 }

@@ -17,15 +17,15 @@ namespace Plugin.Extension.LogEventSinks
         public void Emit(LogEvent logEvent)
         {
             string body = logEvent.RenderMessage(_formatProvider);
-            // Only Error has its own branches; Information maps to Info, and every other level,
-            // including Debug, Verbose and Fatal, falls through to Warn.
-            if (logEvent.Level == LogEventLevel.Error && logEvent.Exception != null)
+            // Error and Fatal go to Error; Information maps to Info, and every other level,
+            // including Debug and Verbose, falls through to Warn.
+            if (logEvent.Level >= LogEventLevel.Error && logEvent.Exception != null)
             {
                 // The exception goes to the host log separately, since RenderMessage renders only
                 // the message template.
                 PluginContext.Log.Error(body, logEvent.Exception);
             }
-            else if (logEvent.Level == LogEventLevel.Error)
+            else if (logEvent.Level >= LogEventLevel.Error)
             {
                 PluginContext.Log.Error(body);
             }
